@@ -1,10 +1,7 @@
 using Evvonex.Common;
 using Evvonex.Gui.Common;
-using Evvonex.Lib.Vcl;
 using Evvonex.Localization;
-using Evvonex.Vcl;
 using Evvonex.Vcl.Common;
-using Evvonex.Vcl.Common.Binding;
 using ActivationType = Evvonex.Gui.Common.ActivationType;
 
 namespace Evvonex.Gui.Views

@@ -7,7 +7,7 @@ namespace Evvonex.Gui.Views
 	/// <summary>
 	/// Abstract state view.
 	/// </summary>
-	public abstract class AbstractStateView : AbstractView, IStateView
+	public abstract class AbstractStateView : AbstractView, IDetachableStateView
 	{
 		#region IStateView Members
 

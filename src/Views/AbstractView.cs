@@ -313,9 +313,8 @@ namespace Evvonex.Gui.Views
 		/// </summary>
 		Token? ITranslateable.Token
 		{
-			// The interface exposes no setter, so the TitleToken setter does not compile against
-			// this getter-only member.
 			get { return _token; }
+			set { _token = value; }
 		}
 
 		private string _text;

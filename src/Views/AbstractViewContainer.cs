@@ -2,11 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using Evvonex.Gui.Common;
-using Evvonex.Lib.Vcl;
 using Evvonex.Localization;
 using ActivationType = Evvonex.Gui.Common.ActivationType;
 using Evvonex.Vcl.Common;
-using Evvonex.Vcl.Common.Binding;
 
 namespace Evvonex.Gui.Views
 {
