@@ -34,8 +34,11 @@ namespace Evvonex.Gui.Views
 			get { return _view; }
 			set
 			{ 
-				// The old view keeps its ItemClicked subscription, so replacing or clearing the
-				// view does not detach the previous handler.
+				// The old view's clicks must no longer bubble through this container.
+				if(_view != null)
+				{
+					_view.ItemClicked -= ViewItemClicked;
+				}
 				_view = value;
 				// we need to re-register the itemclicked again, because Views are Containers too => wrapped
 				if(_view != null)

@@ -56,7 +56,7 @@ namespace Evvonex.Gui.Views
 		public void Add(int value, string text, bool check)
 		{
 			// Added before its fields are set, so the list event sees an empty item, and setting
-			// Checked then fires ItemCheckedChanged once through the subscription made in Add.
+			// Checked then fires ItemCheckedChanged once through the subscription made on insertion.
 			var item = new Item();
 
 			Add(item);
@@ -93,12 +93,49 @@ namespace Evvonex.Gui.Views
 	    /// <param name="item">The item.</param>
 	    public void Add(Item item)
 	    {
-            // Subscribed before insertion; items added through other BindingList members are not
-            // subscribed, and removed items stay subscribed.
-            item.IsCheckedChanged += item_IsCheckedChanged;
+            // Subscribed in InsertItem, which every way of adding an item goes through.
             base.Add(item);
 	    }
 
+		/// <summary>
+		/// Inserts the item and subscribes to its check changes.
+		/// </summary>
+		protected override void InsertItem(int index, Item item)
+		{
+			item.IsCheckedChanged += item_IsCheckedChanged;
+			base.InsertItem(index, item);
+		}
+
+		/// <summary>
+		/// Replaces the item at the index, moving the subscription to the new item.
+		/// </summary>
+		protected override void SetItem(int index, Item item)
+		{
+			this[index].IsCheckedChanged -= item_IsCheckedChanged;
+			item.IsCheckedChanged += item_IsCheckedChanged;
+			base.SetItem(index, item);
+		}
+
+		/// <summary>
+		/// Removes the item at the index and unsubscribes from it.
+		/// </summary>
+		protected override void RemoveItem(int index)
+		{
+			this[index].IsCheckedChanged -= item_IsCheckedChanged;
+			base.RemoveItem(index);
+		}
+
+		/// <summary>
+		/// Removes all items and unsubscribes from them.
+		/// </summary>
+		protected override void ClearItems()
+		{
+			foreach (Item item in this)
+			{
+				item.IsCheckedChanged -= item_IsCheckedChanged;
+			}
+			base.ClearItems();
+		}
 
 
 	    #endregion // Methods

@@ -33,6 +33,21 @@ namespace Evvonex.Gui.Tests
 		}
 
 		[Fact]
+		public void ReplacedViewNoLongerRaisesItemClicked()
+		{
+			var other = new WinForms.OrderView();
+			int clicks = 0;
+			_container.ItemClicked += (sender, e) => clicks++;
+
+			_container.View = _view;
+			_container.View = other;
+			_view.Click("Save");
+			other.Click("Save");
+
+			Assert.Equal(1, clicks);
+		}
+
+		[Fact]
 		public void ActivationByFocusAloneRaisesViewActivated()
 		{
 			int viewActivated = 0, activated = 0;
