@@ -54,7 +54,7 @@ namespace Evvonex.Gui.Views
 			// CanClose always reports true and ignores assignments, so a caller cannot veto
 			// closing through this base class.
 			get { return true; }
-			set { return; }
+			set { }
 		}
 
 		/// <summary>
@@ -76,7 +76,7 @@ namespace Evvonex.Gui.Views
 		public bool IsVisible
 		{
 			// The view never reports itself visible here; Show and Hide do not change this value.
-			get { return default(bool); }
+			get { return false; }
 		}
 
 		/// <summary>
@@ -380,7 +380,7 @@ namespace Evvonex.Gui.Views
 			{
 				// Always null, so ShowDialog reports no pressed button unless a subclass supplies
 				// one.
-				return default(Token?);
+				return null;
 			}
 			set
 			{ }
